@@ -194,9 +194,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetAllSDUInfoOperationCompleted(object arg) {
-            if ((this.GetAllSDUInfoCompleted != null)) {
+            if ((this.eb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllSDUInfoCompleted(this, new GetAllSDUInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eb(this, new GetAllSDUInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetGarTableDescriptionsOperationCompleted(object arg) {
-            if ((this.GetGarTableDescriptionsCompleted != null)) {
+            if ((this.ec != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGarTableDescriptionsCompleted(this, new GetGarTableDescriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ec(this, new GetGarTableDescriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -258,9 +258,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetWSSolHistRegistrationInfoOperationCompleted(object arg) {
-            if ((this.GetWSSolHistRegistrationInfoCompleted != null)) {
+            if ((this.ed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWSSolHistRegistrationInfoCompleted(this, new GetWSSolHistRegistrationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ed(this, new GetWSSolHistRegistrationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -287,9 +287,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetAllPSDJurisdictionsOperationCompleted(object arg) {
-            if ((this.GetAllPSDJurisdictionsCompleted != null)) {
+            if ((this.ee != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllPSDJurisdictionsCompleted(this, new GetAllPSDJurisdictionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ee(this, new GetAllPSDJurisdictionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnOfferLTInfoOperationCompleted(object arg) {
-            if ((this.OfferLTInfoCompleted != null)) {
+            if ((this.ef != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OfferLTInfoCompleted(this, new OfferLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ef(this, new OfferLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnReportLTInfoOperationCompleted(object arg) {
-            if ((this.ReportLTInfoCompleted != null)) {
+            if ((this.eg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReportLTInfoCompleted(this, new ReportLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eg(this, new ReportLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -397,9 +397,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetAllPaAct32GSLocalTaxCodeMappingsOperationCompleted(object arg) {
-            if ((this.GetAllPaAct32GSLocalTaxCodeMappingsCompleted != null)) {
+            if ((this.eh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllPaAct32GSLocalTaxCodeMappingsCompleted(this, new GetAllPaAct32GSLocalTaxCodeMappingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eh(this, new GetAllPaAct32GSLocalTaxCodeMappingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -434,9 +434,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetAllBriefLocalCodes3OperationCompleted(object arg) {
-            if ((this.GetAllBriefLocalCodes3Completed != null)) {
+            if ((this.ei != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllBriefLocalCodes3Completed(this, new GetAllBriefLocalCodes3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ei(this, new GetAllBriefLocalCodes3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetAllBriefLocalCodes2OperationCompleted(object arg) {
-            if ((this.GetAllBriefLocalCodes2Completed != null)) {
+            if ((this.ej != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllBriefLocalCodes2Completed(this, new GetAllBriefLocalCodes2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ej(this, new GetAllBriefLocalCodes2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -507,9 +507,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetCorrectPAEITFromPSDSOperationCompleted(object arg) {
-            if ((this.GetCorrectPAEITFromPSDSCompleted != null)) {
+            if ((this.ek != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCorrectPAEITFromPSDSCompleted(this, new GetCorrectPAEITFromPSDSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ek(this, new GetCorrectPAEITFromPSDSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -539,9 +539,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnGetAllBriefLocalCodesOperationCompleted(object arg) {
-            if ((this.GetAllBriefLocalCodesCompleted != null)) {
+            if ((this.el != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllBriefLocalCodesCompleted(this, new GetAllBriefLocalCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.el(this, new GetAllBriefLocalCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -572,9 +572,9 @@ namespace Syvetix.Controls.GSService {
         }
         
         private void OnAllowGSLBetaRegistrationOperationCompleted(object arg) {
-            if ((this.AllowGSLBetaRegistrationCompleted != null)) {
+            if ((this.em != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AllowGSLBetaRegistrationCompleted(this, new AllowGSLBetaRegistrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.em(this, new AllowGSLBetaRegistrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -129,7 +129,7 @@ namespace Syvetix.Controls.PSDFindForm
         /// Makes user text literal inside a DataColumn LIKE pattern: wildcards and brackets are
         /// wrapped in brackets, and single quotes are doubled. "O'Hara 5%" becomes "O''Hara 5[%]".
         /// </summary>
-        private static String EscapeLikeValue(String value)
+        internal static String EscapeLikeValue(String value)
         {
             StringBuilder sb = new StringBuilder();
             foreach (char ch in value)

@@ -622,4 +622,308 @@ namespace Syvetix.Controls.com.syvetixonline.www {
             return false;
         }
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.geocodeonline.example/EFPGeocodeService")]
+    public enum GeocodePriorityLevels {
+        
+        // Nothing here names a level; the XML serializer needs at least one member.
+        Normal,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.geocodeonline.example/EFPGeocodeService")]
+    public partial class GeocodeWorkRecord {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.geocodeonline.example/EFPGeocodeService")]
+    public partial class GeocodeRecordResult {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.geocodeonline.example/EFPGeocodeService")]
+    public partial class GeocodeRecordResult2 {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.geocodeonline.example/EFPGeocodeService")]
+    public partial class GeocodeStatus {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.geocodeonline.example/EFPGeocodeService")]
+    public partial class JurisdictionsWithPSDCode {
+        
+        private string nameField;
+        
+        private string jurisdictionField;
+        
+        private string jurisdictionTypeField;
+        
+        private string parentJurisdictionField;
+        
+        private string pSDCodeField;
+        
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string Jurisdiction {
+            get {
+                return this.jurisdictionField;
+            }
+            set {
+                this.jurisdictionField = value;
+            }
+        }
+        
+        public string JurisdictionType {
+            get {
+                return this.jurisdictionTypeField;
+            }
+            set {
+                this.jurisdictionTypeField = value;
+            }
+        }
+        
+        public string ParentJurisdiction {
+            get {
+                return this.parentJurisdictionField;
+            }
+            set {
+                this.parentJurisdictionField = value;
+            }
+        }
+        
+        public string PSDCode {
+            get {
+                return this.pSDCodeField;
+            }
+            set {
+                this.pSDCodeField = value;
+            }
+        }
+    }
+    
+    public delegate void HelloWorldCompletedEventHandler(object sender, HelloWorldCompletedEventArgs e);
+    
+    public delegate void TestyCompletedEventHandler(object sender, TestyCompletedEventArgs e);
+    
+    public delegate void RequestNewGeocodeBatchIDCompletedEventHandler(object sender, RequestNewGeocodeBatchIDCompletedEventArgs e);
+    
+    public delegate void RequestNewGeocodeBatchID2CompletedEventHandler(object sender, RequestNewGeocodeBatchID2CompletedEventArgs e);
+    
+    public delegate void ProvideExplicitWorkLocationJurisdictionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void MarkGeocodeBatchIDReadyForProcessingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void CancelGeocodeBatchFromProcessingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void SubmitIndividualGeocodeRecordWithExplicitWorkJurisdictionsCompletedEventHandler(object sender, SubmitIndividualGeocodeRecordWithExplicitWorkJurisdictionsCompletedEventArgs e);
+    
+    public delegate void SubmitIndividualGeocodeRecordCompletedEventHandler(object sender, SubmitIndividualGeocodeRecordCompletedEventArgs e);
+    
+    public delegate void AddGeocodeWorkRecordsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    public delegate void FooBarCompletedEventHandler(object sender, FooBarCompletedEventArgs e);
+    
+    public delegate void GetRecordResults2CompletedEventHandler(object sender, GetRecordResults2CompletedEventArgs e);
+    
+    public delegate void GetAllJurisdictionsWithPSDCodesCompletedEventHandler(object sender, GetAllJurisdictionsWithPSDCodesCompletedEventArgs e);
+    
+    public delegate void GetRecordResultsCompletedEventHandler(object sender, GetRecordResultsCompletedEventArgs e);
+    
+    public delegate void RequestGeocodeStatusCompletedEventHandler(object sender, RequestGeocodeStatusCompletedEventArgs e);
+    
+    public partial class HelloWorldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal HelloWorldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class TestyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal TestyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class RequestNewGeocodeBatchIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RequestNewGeocodeBatchIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class RequestNewGeocodeBatchID2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RequestNewGeocodeBatchID2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class SubmitIndividualGeocodeRecordWithExplicitWorkJurisdictionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SubmitIndividualGeocodeRecordWithExplicitWorkJurisdictionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class SubmitIndividualGeocodeRecordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SubmitIndividualGeocodeRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class FooBarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal FooBarCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class GetRecordResults2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecordResults2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GeocodeRecordResult2[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GeocodeRecordResult2[])(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class GetAllJurisdictionsWithPSDCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAllJurisdictionsWithPSDCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JurisdictionsWithPSDCode[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JurisdictionsWithPSDCode[])(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class GetRecordResultsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetRecordResultsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GeocodeRecordResult[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GeocodeRecordResult[])(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class RequestGeocodeStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RequestGeocodeStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GeocodeStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GeocodeStatus)(this.results[0]));
+            }
+        }
+    }
 }
