@@ -98,7 +98,7 @@ namespace Syvetix.Controls.Tests
 				Ui.Find<TextBox>(dialog, "findBox").Text = "oh";
 				Ui.Find<Button>(dialog, "findButton").PerformClick();
 				Assert.Equal(3, grid.CurrentRow.Index);
-				Ui.Find<Button>(dialog, "findButton").PerformClick();
+				Ui.Raise(Ui.Find<TextBox>(dialog, "findBox"), "OnKeyDown", new KeyEventArgs(Keys.Enter));
 				Assert.Equal(0, grid.CurrentRow.Index);
 				Ui.Find<Button>(dialog, "cancelButton").PerformClick();
 			});
