@@ -131,8 +131,8 @@ namespace Syvetix.Controls
 			if (grid.CurrentRow != null)
 			{
 				selectedRow = ((DataRowView)grid.CurrentRow.DataBoundItem).Row;
+				this.DialogResult = DialogResult.OK;
 			}
-			this.DialogResult = DialogResult.OK;
 		}
 
 		private void grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

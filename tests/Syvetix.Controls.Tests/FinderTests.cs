@@ -45,7 +45,13 @@ namespace Syvetix.Controls.Tests
 			Assert.Equal(1, raised);
 			Assert.Same(table.Rows[3], selected);
 
-			Ui.WithDialog<FinderForm>(finder.PerformClick, dialog => Ui.Find<Button>(dialog, "cancelButton").PerformClick());
+			Ui.WithDialog<FinderForm>(finder.PerformClick, dialog =>
+			{
+				Ui.Find<TextBox>(dialog, "findBox").Text = "zz";
+				Ui.Find<Button>(dialog, "okButton").PerformClick();
+				Assert.Equal(DialogResult.None, dialog.DialogResult);
+				Ui.Find<Button>(dialog, "cancelButton").PerformClick();
+			});
 			Assert.Equal(1, raised);
 		}
 
