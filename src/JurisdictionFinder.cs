@@ -136,9 +136,9 @@ namespace Syvetix.Controls
             {
                 if (JurisdictionTypes.Local == JurisdictionTypeToFind)
                 {
-                    // Dictionary.ContainsKey throws on a null key, so Jurisdiction must be set and
-                    // the local dictionary built before this is read.
-                    if (hashLocalJurisdictions.ContainsKey(Jurisdiction))
+                    // Dictionary.ContainsKey throws on a null key, so no jurisdiction gives null.
+                    // The local dictionary must be built before this is read.
+                    if (Jurisdiction != null && hashLocalJurisdictions.ContainsKey(Jurisdiction))
                         return hashLocalJurisdictions[Jurisdiction].PSDCode;
                 }
 

@@ -46,8 +46,8 @@ namespace Syvetix.Controls.JurisdictionFindForm
         }
 
         /// <summary>
-        /// Setting DialogResult closes the modal dialog. The ID comes from hidden column 1 and the
-        /// name from column 0.
+        /// Setting DialogResult closes the modal dialog, only when a row is selected. The ID comes
+        /// from hidden column 1 and the name from column 0.
         /// </summary>
         private void dgvList_DoubleClick(object sender, EventArgs e)
         {
@@ -58,9 +58,9 @@ namespace Syvetix.Controls.JurisdictionFindForm
                 {
                     SelectedJurisdiction = dgvr.Cells[1].Value.ToString();
                     SelectedJurisdictionDescription = dgvr.Cells[0].Value.ToString();
+                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
             }
-            this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         /// <summary>
@@ -89,9 +89,9 @@ namespace Syvetix.Controls.JurisdictionFindForm
             {
                 TextBox txtBox = sender as TextBox;
 
-                BindingSource dv = new BindingSource();
-                // Any exception while building or applying the filter is discarded, and the grid
-                // is still rebound to dv afterwards.
+                BindingSource dv = (BindingSource)this.dgvList.DataSource;
+                // The filter goes on the grid's own binding, so the columns Load set up stay. Any
+                // exception while building or applying the filter is discarded.
                 try
                 {
                     if (txtBox.Text != null && txtBox.Text.Length > 0)

@@ -93,7 +93,8 @@ namespace Syvetix.Controls.PSDFindForm
             if (sender != null)
             {
                 TextBox txtbox = sender as TextBox;
-                BindingSource nb = new BindingSource();
+                // Filters the grid's own binding, so the hidden code column and fill sizing stay.
+                BindingSource nb = (BindingSource)dgvList.DataSource;
 
                 try
                 {

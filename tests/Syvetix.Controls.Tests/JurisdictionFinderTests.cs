@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Syvetix.Controls.JurisdictionFindForm;
 using Xunit;
@@ -48,8 +49,13 @@ namespace Syvetix.Controls.Tests
 				GPLabelandText filter = Ui.Find<GPLabelandText>(dialog, "gpJurSeekText");
 				DataGridView grid = Ui.Find<DataGridView>(dialog, "dgvList");
 				Assert.Equal(new[] { "OH", "PA" }, Ui.Rows(grid, 1));
+				Ui.Type(filter, "zz");
+				Ui.Raise(grid, "OnDoubleClick", EventArgs.Empty);
+				Assert.Equal(DialogResult.None, dialog.DialogResult);
 				Ui.Type(filter, "penn");
 				Assert.Equal(new[] { "Pennsylvania" }, Ui.Rows(grid, 0));
+				Assert.False(grid.Columns[1].Visible);
+				Assert.Equal(DataGridViewAutoSizeColumnMode.Fill, grid.Columns[0].AutoSizeMode);
 				Ui.Key(filter, Keys.Enter);
 			});
 			Assert.Equal("PA", finder.Jurisdiction);
@@ -77,6 +83,7 @@ namespace Syvetix.Controls.Tests
 			finder.Jurisdiction = "OH-COL";
 			Assert.Null(finder.Jurisdiction);
 			Assert.Equal("", finder.JurisdictionDescription);
+			Assert.Null(finder.PSDCode);
 		}
 	}
 }
