@@ -62,6 +62,7 @@ namespace Syvetix.Controls
 
 		protected override void OnLocationChanged(EventArgs e)
 		{
+			base.OnLocationChanged(e);
 			this.Invalidate();
 		}
 
@@ -125,16 +126,21 @@ namespace Syvetix.Controls
 		}
 
 		/// <summary>
-		/// Creates a new FinderForm on every call. Any datasource that is not a DataTable is cast
-		/// to DataView, so other types throw InvalidCastException.
+		/// Creates a new FinderForm on every call with a datasource, disposing the earlier one
+		/// unless it is still shown. Any datasource that is not a DataTable is cast to DataView, so
+		/// other types throw InvalidCastException.
 		/// </summary>
 		public void Bind()
 		{
+			if (null != ff && datasource != null && !ff.Visible)
+			{
+				ff.Dispose();
+			}
 			if (datasource is DataTable)
 			{
 				ff = new FinderForm((DataTable)datasource, filtersql);
 			}
-			else // will be DataView
+			else if (datasource != null) // will be DataView
 			{
 				DataView dvsqlac = (DataView)datasource;
 				// Overwrites the caller's DataView filter in place, and a null FilterSql clears
@@ -143,7 +149,10 @@ namespace Syvetix.Controls
 				ff = new FinderForm(dvsqlac);
 			}
 
-			ff.dir.Text = this.dir;
+			if (null != ff)
+			{
+				ff.dir.Text = this.dir;
+			}
 		}
 
 		public DialogResult ShowFormDialog()
@@ -164,13 +173,13 @@ namespace Syvetix.Controls
 		public DialogResult ShowFormDialog(bool allowSearch, bool autoFilter, FinderForm.FinderStyles finderStyle)
 		{
 			this.Bind();
-			ff.AutoFilter = autoFilter;
-			ff.AllowFind = allowSearch;
-			ff.FinderStyle = finderStyle;
 			if (null == ff)
 			{
 				throw new ArgumentException("The Finder must be initialized with a datasource before displaying the main form.");
 			}
+			ff.AutoFilter = autoFilter;
+			ff.AllowFind = allowSearch;
+			ff.FinderStyle = finderStyle;
 			return ff.ShowDialog();
 		}
 
@@ -213,9 +222,11 @@ namespace Syvetix.Controls
 			float pw = 1;
 			if (this.Focused)
 				pw = 3;
-			// The border is 1 pixel wide, or 3 when focused, sized from the clip region being
-			// repainted.
-			e.Graphics.DrawRectangle(new Pen(new SolidBrush(GPUtils.borderColor), pw), 0, 0, e.Graphics.ClipBounds.Size.Width - 1, e.Graphics.ClipBounds.Size.Height - 1);
+			// The border is 1 pixel wide, or 3 when focused, at the button's edges.
+			using (Pen pen = new Pen(GPUtils.borderColor, pw))
+			{
+				e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1);
+			}
 		}
 	}
 }

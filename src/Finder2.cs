@@ -65,6 +65,7 @@ namespace Syvetix.Controls
 
 		protected override void OnLocationChanged(EventArgs e)
 		{
+			base.OnLocationChanged(e);
 			this.Invalidate();
 		}
 
@@ -135,17 +136,24 @@ namespace Syvetix.Controls
 		}
 
 		/// <summary>
-		/// A new FinderForm2 is built only when datasource is set. Otherwise the form from an
-		/// earlier call, if any, is reused.
+		/// A new FinderForm2 is built only when datasource is set, disposing the earlier one unless
+		/// it is still shown. Otherwise the form from an earlier call, if any, is reused.
 		/// </summary>
 		public void Bind()
 		{
 			if (datasource != null)
 			{
+				if (null != ff && !ff.Visible)
+				{
+					ff.Dispose();
+				}
 				ff = new FinderForm2((DataTable)datasource);
 			}
 
-			ff.dir.Text = this.dir;
+			if (null != ff)
+			{
+				ff.dir.Text = this.dir;
+			}
 		}
 
 		public DialogResult ShowFormDialog()
@@ -171,13 +179,13 @@ namespace Syvetix.Controls
 		public DialogResult ShowFormDialog(bool allowSearch, bool autoFilter, FinderForm2.FinderStyles finderStyle, string initialSearch)
 		{
 			this.Bind();
-			ff.AutoFilter = autoFilter;
-			ff.AllowFind = allowSearch;
-			ff.FinderStyle = finderStyle;
 			if (null == ff)
 			{
 				throw new ArgumentException("The Finder must be initialized with a datasource before displaying the main form.");
 			}
+			ff.AutoFilter = autoFilter;
+			ff.AllowFind = allowSearch;
+			ff.FinderStyle = finderStyle;
 
 			// Set after Bind, which may replace the form, so the search is applied on every call.
 			ff.SearchString = initialSearch;
@@ -191,8 +199,11 @@ namespace Syvetix.Controls
 			float pw = 1;
 			if (this.Focused)
 				pw = 3;
-			// The border is 1 pixel wide, or 3 when focused.
-			e.Graphics.DrawRectangle(new Pen(new SolidBrush(GPUtils.borderColor), pw), 0, 0, e.Graphics.ClipBounds.Size.Width - 1, e.Graphics.ClipBounds.Size.Height - 1);
+			// The border is 1 pixel wide, or 3 when focused, at the button's edges.
+			using (Pen pen = new Pen(GPUtils.borderColor, pw))
+			{
+				e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1);
+			}
 		}
 
 		/// <summary>
