@@ -46,8 +46,8 @@ namespace Syvetix.Controls.JurisdictionFindForm
         }
 
         /// <summary>
-        /// Setting DialogResult closes the modal dialog, only when a row is selected. The ID comes
-        /// from hidden column 1 and the name from column 0.
+        /// Only a selected row sets DialogResult, which closes the modal dialog. The ID comes from
+        /// hidden column 1 and the name from column 0.
         /// </summary>
         private void dgvList_DoubleClick(object sender, EventArgs e)
         {
