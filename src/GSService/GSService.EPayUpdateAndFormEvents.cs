@@ -19,7 +19,7 @@ namespace Syvetix.Controls.GSService {
             add {
                 // This is a plain read of the current list. It may already be stale by the time it
                 // is used, which is why the loop below checks it again before committing.
-                GetSpecInfoCompletedEventHandler handler = hf;
+                GetSpecInfoCompletedEventHandler handler = getSpecInfoCompleted;
                 GetSpecInfoCompletedEventHandler expected;
                 // Each pass tries to commit exactly once. It repeats only when another thread
                 // replaced the field between the read and the swap.
@@ -32,7 +32,7 @@ namespace Syvetix.Controls.GSService {
                     // CompareExchange writes desired only if the field still holds the expected
                     // reference. It always returns the value it found, so handler is the newest
                     // list whether or not the write happened.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hf, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getSpecInfoCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             // Removal follows the same retry pattern as add, so an unsubscribe racing with a
@@ -40,7 +40,7 @@ namespace Syvetix.Controls.GSService {
             remove {
                 // This is the same unsynchronised first read as in add. A stale value only costs
                 // one more loop pass.
-                GetSpecInfoCompletedEventHandler handler = hf;
+                GetSpecInfoCompletedEventHandler handler = getSpecInfoCompleted;
                 GetSpecInfoCompletedEventHandler expected;
                 do {
                     expected = handler;
@@ -51,7 +51,7 @@ namespace Syvetix.Controls.GSService {
                     // The loop exit must test reference identity, not Equals. Delegates compare by
                     // target and method, so two different but equal lists would look equal and end
                     // the loop early, while the swap had in fact been rejected.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hf, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getSpecInfoCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -62,25 +62,25 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetAvailableSubmitterInfosCompletedEventHandler GetAvailableSubmitterInfosCompleted {
             add {
-                GetAvailableSubmitterInfosCompletedEventHandler handler = hg;
+                GetAvailableSubmitterInfosCompletedEventHandler handler = getAvailableSubmitterInfosCompleted;
                 GetAvailableSubmitterInfosCompletedEventHandler expected;
                 do {
                     expected = handler;
                     // When two threads subscribe at once, both handlers end up in the list. The
                     // thread that loses the swap rebuilds from the winner's list on its next pass.
                     GetAvailableSubmitterInfosCompletedEventHandler desired = (GetAvailableSubmitterInfosCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hg, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAvailableSubmitterInfosCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetAvailableSubmitterInfosCompletedEventHandler handler = hg;
+                GetAvailableSubmitterInfosCompletedEventHandler handler = getAvailableSubmitterInfosCompleted;
                 GetAvailableSubmitterInfosCompletedEventHandler expected;
                 do {
                     expected = handler;
                     // Unsubscribing a handler that was never added changes nothing. The swap still
                     // runs, but it writes back the same reference.
                     GetAvailableSubmitterInfosCompletedEventHandler desired = (GetAvailableSubmitterInfosCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hg, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAvailableSubmitterInfosCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -91,25 +91,25 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetAgencyInfoFromSpecAndFormatCompletedEventHandler GetAgencyInfoFromSpecAndFormatCompleted {
             add {
-                GetAgencyInfoFromSpecAndFormatCompletedEventHandler handler = hh;
+                GetAgencyInfoFromSpecAndFormatCompletedEventHandler handler = getAgencyInfoFromSpecAndFormatCompleted;
                 GetAgencyInfoFromSpecAndFormatCompletedEventHandler expected;
                 do {
                     expected = handler;
                     // The order of subscription is the order of the invocation list. Combine
                     // appends value after the existing handlers.
                     GetAgencyInfoFromSpecAndFormatCompletedEventHandler desired = (GetAgencyInfoFromSpecAndFormatCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hh, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAgencyInfoFromSpecAndFormatCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetAgencyInfoFromSpecAndFormatCompletedEventHandler handler = hh;
+                GetAgencyInfoFromSpecAndFormatCompletedEventHandler handler = getAgencyInfoFromSpecAndFormatCompleted;
                 GetAgencyInfoFromSpecAndFormatCompletedEventHandler expected;
                 do {
                     expected = handler;
                     // After the last subscriber is removed, the field becomes null again rather
                     // than holding an empty list.
                     GetAgencyInfoFromSpecAndFormatCompletedEventHandler desired = (GetAgencyInfoFromSpecAndFormatCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hh, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAgencyInfoFromSpecAndFormatCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -120,25 +120,25 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetEPayInformationCompletedEventHandler GetEPayInformationCompleted {
             add {
-                GetEPayInformationCompletedEventHandler handler = hi;
+                GetEPayInformationCompletedEventHandler handler = getEPayInformationCompleted;
                 GetEPayInformationCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetEPayInformationCompletedEventHandler desired = (GetEPayInformationCompletedEventHandler)System.Delegate.Combine(expected, value);
                     // A failed swap leaves the field untouched, so the desired list built in that
                     // pass is simply discarded.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hi, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayInformationCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetEPayInformationCompletedEventHandler handler = hi;
+                GetEPayInformationCompletedEventHandler handler = getEPayInformationCompleted;
                 GetEPayInformationCompletedEventHandler expected;
                 do {
                     expected = handler;
                     // Removing a multicast value removes that exact sequence only when it appears
                     // contiguously in the current list. Otherwise the list is returned unchanged.
                     GetEPayInformationCompletedEventHandler desired = (GetEPayInformationCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hi, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayInformationCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -148,23 +148,23 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetEPayFrequencyInformationCompletedEventHandler GetEPayFrequencyInformationCompleted {
             add {
-                GetEPayFrequencyInformationCompletedEventHandler handler = hj;
+                GetEPayFrequencyInformationCompletedEventHandler handler = getEPayFrequencyInformationCompleted;
                 GetEPayFrequencyInformationCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetEPayFrequencyInformationCompletedEventHandler desired = (GetEPayFrequencyInformationCompletedEventHandler)System.Delegate.Combine(expected, value);
                     // The loop ends only once this exact expected reference has been replaced by
                     // desired.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hj, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayFrequencyInformationCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetEPayFrequencyInformationCompletedEventHandler handler = hj;
+                GetEPayFrequencyInformationCompletedEventHandler handler = getEPayFrequencyInformationCompleted;
                 GetEPayFrequencyInformationCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetEPayFrequencyInformationCompletedEventHandler desired = (GetEPayFrequencyInformationCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hj, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayFrequencyInformationCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -175,23 +175,23 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetTaxTypeCodeCompletedEventHandler GetTaxTypeCodeCompleted {
             add {
-                GetTaxTypeCodeCompletedEventHandler handler = hk;
+                GetTaxTypeCodeCompletedEventHandler handler = getTaxTypeCodeCompleted;
                 GetTaxTypeCodeCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetTaxTypeCodeCompletedEventHandler desired = (GetTaxTypeCodeCompletedEventHandler)System.Delegate.Combine(expected, value);
                     // The swap publishes a fully built list in one step, so no partly combined
                     // state is ever visible to other threads.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hk, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTaxTypeCodeCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetTaxTypeCodeCompletedEventHandler handler = hk;
+                GetTaxTypeCodeCompletedEventHandler handler = getTaxTypeCodeCompleted;
                 GetTaxTypeCodeCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetTaxTypeCodeCompletedEventHandler desired = (GetTaxTypeCodeCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hk, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTaxTypeCodeCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -201,23 +201,23 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetTXPFormatCompletedEventHandler GetTXPFormatCompleted {
             add {
-                GetTXPFormatCompletedEventHandler handler = hl;
+                GetTXPFormatCompletedEventHandler handler = getTXPFormatCompleted;
                 GetTXPFormatCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetTXPFormatCompletedEventHandler desired = (GetTXPFormatCompletedEventHandler)System.Delegate.Combine(expected, value);
                     // Adding the same handler twice makes it run twice per notification. Nothing
                     // here filters duplicates.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hl, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTXPFormatCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetTXPFormatCompletedEventHandler handler = hl;
+                GetTXPFormatCompletedEventHandler handler = getTXPFormatCompleted;
                 GetTXPFormatCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetTXPFormatCompletedEventHandler desired = (GetTXPFormatCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hl, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTXPFormatCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -227,23 +227,23 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetTaxPayerIDTypeCompletedEventHandler GetTaxPayerIDTypeCompleted {
             add {
-                GetTaxPayerIDTypeCompletedEventHandler handler = hm;
+                GetTaxPayerIDTypeCompletedEventHandler handler = getTaxPayerIDTypeCompleted;
                 GetTaxPayerIDTypeCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetTaxPayerIDTypeCompletedEventHandler desired = (GetTaxPayerIDTypeCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hm, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTaxPayerIDTypeCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetTaxPayerIDTypeCompletedEventHandler handler = hm;
+                GetTaxPayerIDTypeCompletedEventHandler handler = getTaxPayerIDTypeCompleted;
                 GetTaxPayerIDTypeCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetTaxPayerIDTypeCompletedEventHandler desired = (GetTaxPayerIDTypeCompletedEventHandler)System.Delegate.Remove(expected, value);
                     // The returned value is compared against expected by reference to decide
                     // whether to retry.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hm, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTaxPayerIDTypeCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -253,23 +253,23 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetDestinationBankInfoCompletedEventHandler GetDestinationBankInfoCompleted {
             add {
-                GetDestinationBankInfoCompletedEventHandler handler = hn;
+                GetDestinationBankInfoCompletedEventHandler handler = getDestinationBankInfoCompleted;
                 GetDestinationBankInfoCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetDestinationBankInfoCompletedEventHandler desired = (GetDestinationBankInfoCompletedEventHandler)System.Delegate.Combine(expected, value);
                     // If contention causes a retry, the next pass combines against the freshly
                     // returned list, not against the original read.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hn, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getDestinationBankInfoCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetDestinationBankInfoCompletedEventHandler handler = hn;
+                GetDestinationBankInfoCompletedEventHandler handler = getDestinationBankInfoCompleted;
                 GetDestinationBankInfoCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetDestinationBankInfoCompletedEventHandler desired = (GetDestinationBankInfoCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hn, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getDestinationBankInfoCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -279,23 +279,23 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetAcceptedPaymentInformationCompletedEventHandler GetAcceptedPaymentInformationCompleted {
             add {
-                GetAcceptedPaymentInformationCompletedEventHandler handler = ho;
+                GetAcceptedPaymentInformationCompletedEventHandler handler = getAcceptedPaymentInformationCompleted;
                 GetAcceptedPaymentInformationCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetAcceptedPaymentInformationCompletedEventHandler desired = (GetAcceptedPaymentInformationCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ho, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAcceptedPaymentInformationCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetAcceptedPaymentInformationCompletedEventHandler handler = ho;
+                GetAcceptedPaymentInformationCompletedEventHandler handler = getAcceptedPaymentInformationCompleted;
                 GetAcceptedPaymentInformationCompletedEventHandler expected;
                 do {
                     expected = handler;
                     // Removing a null value returns expected unchanged, so the loop exits after
                     // one pass.
                     GetAcceptedPaymentInformationCompletedEventHandler desired = (GetAcceptedPaymentInformationCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ho, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAcceptedPaymentInformationCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -305,23 +305,23 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event IsEPayAcceptedCompletedEventHandler IsEPayAcceptedCompleted {
             add {
-                IsEPayAcceptedCompletedEventHandler handler = hp;
+                IsEPayAcceptedCompletedEventHandler handler = isEPayAcceptedCompleted;
                 IsEPayAcceptedCompletedEventHandler expected;
                 do {
                     expected = handler;
                     IsEPayAcceptedCompletedEventHandler desired = (IsEPayAcceptedCompletedEventHandler)System.Delegate.Combine(expected, value);
                     // The swap is atomic with respect to other CompareExchange calls on the same
                     // field.
-                    handler = System.Threading.Interlocked.CompareExchange(ref hp, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref isEPayAcceptedCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                IsEPayAcceptedCompletedEventHandler handler = hp;
+                IsEPayAcceptedCompletedEventHandler handler = isEPayAcceptedCompleted;
                 IsEPayAcceptedCompletedEventHandler expected;
                 do {
                     expected = handler;
                     IsEPayAcceptedCompletedEventHandler desired = (IsEPayAcceptedCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hp, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref isEPayAcceptedCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -331,21 +331,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetEPayMailingLabelCompletedEventHandler GetEPayMailingLabelCompleted {
             add {
-                GetEPayMailingLabelCompletedEventHandler handler = hq;
+                GetEPayMailingLabelCompletedEventHandler handler = getEPayMailingLabelCompleted;
                 GetEPayMailingLabelCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetEPayMailingLabelCompletedEventHandler desired = (GetEPayMailingLabelCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hq, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayMailingLabelCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetEPayMailingLabelCompletedEventHandler handler = hq;
+                GetEPayMailingLabelCompletedEventHandler handler = getEPayMailingLabelCompleted;
                 GetEPayMailingLabelCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetEPayMailingLabelCompletedEventHandler desired = (GetEPayMailingLabelCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hq, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayMailingLabelCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -355,21 +355,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetEPayVoucherLinkCompletedEventHandler GetEPayVoucherLinkCompleted {
             add {
-                GetEPayVoucherLinkCompletedEventHandler handler = hr;
+                GetEPayVoucherLinkCompletedEventHandler handler = getEPayVoucherLinkCompleted;
                 GetEPayVoucherLinkCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetEPayVoucherLinkCompletedEventHandler desired = (GetEPayVoucherLinkCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hr, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayVoucherLinkCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetEPayVoucherLinkCompletedEventHandler handler = hr;
+                GetEPayVoucherLinkCompletedEventHandler handler = getEPayVoucherLinkCompleted;
                 GetEPayVoucherLinkCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetEPayVoucherLinkCompletedEventHandler desired = (GetEPayVoucherLinkCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hr, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getEPayVoucherLinkCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -380,21 +380,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetUpdateBlockingLevelCompletedEventHandler GetUpdateBlockingLevelCompleted {
             add {
-                GetUpdateBlockingLevelCompletedEventHandler handler = hs;
+                GetUpdateBlockingLevelCompletedEventHandler handler = getUpdateBlockingLevelCompleted;
                 GetUpdateBlockingLevelCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetUpdateBlockingLevelCompletedEventHandler desired = (GetUpdateBlockingLevelCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hs, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getUpdateBlockingLevelCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetUpdateBlockingLevelCompletedEventHandler handler = hs;
+                GetUpdateBlockingLevelCompletedEventHandler handler = getUpdateBlockingLevelCompleted;
                 GetUpdateBlockingLevelCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetUpdateBlockingLevelCompletedEventHandler desired = (GetUpdateBlockingLevelCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hs, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getUpdateBlockingLevelCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -404,21 +404,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetUpdateBlockingLevel2CompletedEventHandler GetUpdateBlockingLevel2Completed {
             add {
-                GetUpdateBlockingLevel2CompletedEventHandler handler = ht;
+                GetUpdateBlockingLevel2CompletedEventHandler handler = getUpdateBlockingLevel2Completed;
                 GetUpdateBlockingLevel2CompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetUpdateBlockingLevel2CompletedEventHandler desired = (GetUpdateBlockingLevel2CompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ht, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getUpdateBlockingLevel2Completed, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetUpdateBlockingLevel2CompletedEventHandler handler = ht;
+                GetUpdateBlockingLevel2CompletedEventHandler handler = getUpdateBlockingLevel2Completed;
                 GetUpdateBlockingLevel2CompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetUpdateBlockingLevel2CompletedEventHandler desired = (GetUpdateBlockingLevel2CompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ht, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getUpdateBlockingLevel2Completed, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -428,21 +428,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetUpdatedFileCompletedEventHandler GetUpdatedFileCompleted {
             add {
-                GetUpdatedFileCompletedEventHandler handler = hu;
+                GetUpdatedFileCompletedEventHandler handler = getUpdatedFileCompleted;
                 GetUpdatedFileCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetUpdatedFileCompletedEventHandler desired = (GetUpdatedFileCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hu, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getUpdatedFileCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetUpdatedFileCompletedEventHandler handler = hu;
+                GetUpdatedFileCompletedEventHandler handler = getUpdatedFileCompleted;
                 GetUpdatedFileCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetUpdatedFileCompletedEventHandler desired = (GetUpdatedFileCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hu, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getUpdatedFileCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -452,21 +452,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetFileInfos2CompletedEventHandler GetFileInfos2Completed {
             add {
-                GetFileInfos2CompletedEventHandler handler = hv;
+                GetFileInfos2CompletedEventHandler handler = getFileInfos2Completed;
                 GetFileInfos2CompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFileInfos2CompletedEventHandler desired = (GetFileInfos2CompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hv, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFileInfos2Completed, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetFileInfos2CompletedEventHandler handler = hv;
+                GetFileInfos2CompletedEventHandler handler = getFileInfos2Completed;
                 GetFileInfos2CompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFileInfos2CompletedEventHandler desired = (GetFileInfos2CompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hv, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFileInfos2Completed, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -476,21 +476,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetFileInfosCompletedEventHandler GetFileInfosCompleted {
             add {
-                GetFileInfosCompletedEventHandler handler = hw;
+                GetFileInfosCompletedEventHandler handler = getFileInfosCompleted;
                 GetFileInfosCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFileInfosCompletedEventHandler desired = (GetFileInfosCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hw, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFileInfosCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetFileInfosCompletedEventHandler handler = hw;
+                GetFileInfosCompletedEventHandler handler = getFileInfosCompleted;
                 GetFileInfosCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFileInfosCompletedEventHandler desired = (GetFileInfosCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hw, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFileInfosCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -500,21 +500,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event RefreshUpdateVersionsCompletedEventHandler RefreshUpdateVersionsCompleted {
             add {
-                RefreshUpdateVersionsCompletedEventHandler handler = hx;
+                RefreshUpdateVersionsCompletedEventHandler handler = refreshUpdateVersionsCompleted;
                 RefreshUpdateVersionsCompletedEventHandler expected;
                 do {
                     expected = handler;
                     RefreshUpdateVersionsCompletedEventHandler desired = (RefreshUpdateVersionsCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hx, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref refreshUpdateVersionsCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                RefreshUpdateVersionsCompletedEventHandler handler = hx;
+                RefreshUpdateVersionsCompletedEventHandler handler = refreshUpdateVersionsCompleted;
                 RefreshUpdateVersionsCompletedEventHandler expected;
                 do {
                     expected = handler;
                     RefreshUpdateVersionsCompletedEventHandler desired = (RefreshUpdateVersionsCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hx, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref refreshUpdateVersionsCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -524,21 +524,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetCompanyApplicationInfosCompletedEventHandler GetCompanyApplicationInfosCompleted {
             add {
-                GetCompanyApplicationInfosCompletedEventHandler handler = hy;
+                GetCompanyApplicationInfosCompletedEventHandler handler = getCompanyApplicationInfosCompleted;
                 GetCompanyApplicationInfosCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetCompanyApplicationInfosCompletedEventHandler desired = (GetCompanyApplicationInfosCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hy, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getCompanyApplicationInfosCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetCompanyApplicationInfosCompletedEventHandler handler = hy;
+                GetCompanyApplicationInfosCompletedEventHandler handler = getCompanyApplicationInfosCompleted;
                 GetCompanyApplicationInfosCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetCompanyApplicationInfosCompletedEventHandler desired = (GetCompanyApplicationInfosCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hy, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getCompanyApplicationInfosCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -548,21 +548,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetCompanyArgumentUpdatesCompletedEventHandler GetCompanyArgumentUpdatesCompleted {
             add {
-                GetCompanyArgumentUpdatesCompletedEventHandler handler = hz;
+                GetCompanyArgumentUpdatesCompletedEventHandler handler = getCompanyArgumentUpdatesCompleted;
                 GetCompanyArgumentUpdatesCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetCompanyArgumentUpdatesCompletedEventHandler desired = (GetCompanyArgumentUpdatesCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hz, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getCompanyArgumentUpdatesCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetCompanyArgumentUpdatesCompletedEventHandler handler = hz;
+                GetCompanyArgumentUpdatesCompletedEventHandler handler = getCompanyArgumentUpdatesCompleted;
                 GetCompanyArgumentUpdatesCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetCompanyArgumentUpdatesCompletedEventHandler desired = (GetCompanyArgumentUpdatesCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref hz, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getCompanyArgumentUpdatesCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -572,21 +572,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetParentCompanyIDCompletedEventHandler GetParentCompanyIDCompleted {
             add {
-                GetParentCompanyIDCompletedEventHandler handler = ia;
+                GetParentCompanyIDCompletedEventHandler handler = getParentCompanyIDCompleted;
                 GetParentCompanyIDCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetParentCompanyIDCompletedEventHandler desired = (GetParentCompanyIDCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ia, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getParentCompanyIDCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetParentCompanyIDCompletedEventHandler handler = ia;
+                GetParentCompanyIDCompletedEventHandler handler = getParentCompanyIDCompleted;
                 GetParentCompanyIDCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetParentCompanyIDCompletedEventHandler desired = (GetParentCompanyIDCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ia, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getParentCompanyIDCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -596,21 +596,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetCompanyNameCompletedEventHandler GetCompanyNameCompleted {
             add {
-                GetCompanyNameCompletedEventHandler handler = ib;
+                GetCompanyNameCompletedEventHandler handler = getCompanyNameCompleted;
                 GetCompanyNameCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetCompanyNameCompletedEventHandler desired = (GetCompanyNameCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ib, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getCompanyNameCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetCompanyNameCompletedEventHandler handler = ib;
+                GetCompanyNameCompletedEventHandler handler = getCompanyNameCompleted;
                 GetCompanyNameCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetCompanyNameCompletedEventHandler desired = (GetCompanyNameCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ib, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getCompanyNameCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -620,21 +620,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetAvailableForms2CompletedEventHandler GetAvailableForms2Completed {
             add {
-                GetAvailableForms2CompletedEventHandler handler = ic;
+                GetAvailableForms2CompletedEventHandler handler = getAvailableForms2Completed;
                 GetAvailableForms2CompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetAvailableForms2CompletedEventHandler desired = (GetAvailableForms2CompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ic, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAvailableForms2Completed, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetAvailableForms2CompletedEventHandler handler = ic;
+                GetAvailableForms2CompletedEventHandler handler = getAvailableForms2Completed;
                 GetAvailableForms2CompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetAvailableForms2CompletedEventHandler desired = (GetAvailableForms2CompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ic, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAvailableForms2Completed, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -644,21 +644,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetAvailableFormsCompletedEventHandler GetAvailableFormsCompleted {
             add {
-                GetAvailableFormsCompletedEventHandler handler = id;
+                GetAvailableFormsCompletedEventHandler handler = getAvailableFormsCompleted;
                 GetAvailableFormsCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetAvailableFormsCompletedEventHandler desired = (GetAvailableFormsCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref id, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAvailableFormsCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetAvailableFormsCompletedEventHandler handler = id;
+                GetAvailableFormsCompletedEventHandler handler = getAvailableFormsCompleted;
                 GetAvailableFormsCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetAvailableFormsCompletedEventHandler desired = (GetAvailableFormsCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref id, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getAvailableFormsCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -668,21 +668,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetFormSpecFromInfoCompletedEventHandler GetFormSpecFromInfoCompleted {
             add {
-                GetFormSpecFromInfoCompletedEventHandler handler = ie;
+                GetFormSpecFromInfoCompletedEventHandler handler = getFormSpecFromInfoCompleted;
                 GetFormSpecFromInfoCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFormSpecFromInfoCompletedEventHandler desired = (GetFormSpecFromInfoCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ie, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFormSpecFromInfoCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetFormSpecFromInfoCompletedEventHandler handler = ie;
+                GetFormSpecFromInfoCompletedEventHandler handler = getFormSpecFromInfoCompleted;
                 GetFormSpecFromInfoCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFormSpecFromInfoCompletedEventHandler desired = (GetFormSpecFromInfoCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ie, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFormSpecFromInfoCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }
@@ -693,21 +693,21 @@ namespace Syvetix.Controls.GSService {
         /// </summary>
         public event GetFormSpecCompletedEventHandler GetFormSpecCompleted {
             add {
-                GetFormSpecCompletedEventHandler handler = ig;
+                GetFormSpecCompletedEventHandler handler = getFormSpecCompleted;
                 GetFormSpecCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFormSpecCompletedEventHandler desired = (GetFormSpecCompletedEventHandler)System.Delegate.Combine(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ig, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFormSpecCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
             remove {
-                GetFormSpecCompletedEventHandler handler = ig;
+                GetFormSpecCompletedEventHandler handler = getFormSpecCompleted;
                 GetFormSpecCompletedEventHandler expected;
                 do {
                     expected = handler;
                     GetFormSpecCompletedEventHandler desired = (GetFormSpecCompletedEventHandler)System.Delegate.Remove(expected, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ig, desired, expected);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getFormSpecCompleted, desired, expected);
                 } while (!object.ReferenceEquals(handler, expected));
             }
         }

@@ -11,11 +11,11 @@ namespace Syvetix.Controls.GSService {
         /// silently discarded.
         /// </summary>
         private void OnGetFileInfosOperationCompleted(object arg) {
-            if ((this.hw != null)) {
+            if ((this.getFileInfosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler receives the raw result array, error, cancel flag and the caller's
                 // userState. The userState tells overlapping calls apart.
-                this.hw(this, new GetFileInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileInfosCompleted(this, new GetFileInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -61,11 +61,11 @@ namespace Syvetix.Controls.GSService {
         /// event. If no handler is attached, the result is dropped, including any error.
         /// </summary>
         private void OnRefreshUpdateVersionsOperationCompleted(object arg) {
-            if ((this.hx != null)) {
+            if ((this.refreshUpdateVersionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args keep Results, Error, Cancelled and UserState from the raw args.
                 // Handlers should check Error and Cancelled before reading the result.
-                this.hx(this, new RefreshUpdateVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.refreshUpdateVersionsCompleted(this, new RefreshUpdateVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -104,9 +104,9 @@ namespace Syvetix.Controls.GSService {
         /// rethrown here.
         /// </summary>
         private void OnGetCompanyApplicationInfosOperationCompleted(object arg) {
-            if ((this.hy != null)) {
+            if ((this.getCompanyApplicationInfosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hy(this, new GetCompanyApplicationInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyApplicationInfosCompleted(this, new GetCompanyApplicationInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -139,9 +139,9 @@ namespace Syvetix.Controls.GSService {
         }
 
         private void OnGetCompanyArgumentUpdatesOperationCompleted(object arg) {
-            if ((this.hz != null)) {
+            if ((this.getCompanyArgumentUpdatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hz(this, new GetCompanyArgumentUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyArgumentUpdatesCompleted(this, new GetCompanyArgumentUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -175,9 +175,9 @@ namespace Syvetix.Controls.GSService {
         }
 
         private void OnGetParentCompanyIDOperationCompleted(object arg) {
-            if ((this.ia != null)) {
+            if ((this.getParentCompanyIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ia(this, new GetParentCompanyIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getParentCompanyIDCompleted(this, new GetParentCompanyIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -208,9 +208,9 @@ namespace Syvetix.Controls.GSService {
         }
 
         private void OnGetCompanyNameOperationCompleted(object arg) {
-            if ((this.ib != null)) {
+            if ((this.getCompanyNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ib(this, new GetCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyNameCompleted(this, new GetCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -242,9 +242,9 @@ namespace Syvetix.Controls.GSService {
         }
 
         private void OnGetAvailableForms2OperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.getAvailableForms2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new GetAvailableForms2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAvailableForms2Completed(this, new GetAvailableForms2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,9 +272,9 @@ namespace Syvetix.Controls.GSService {
         }
 
         private void OnGetAvailableFormsOperationCompleted(object arg) {
-            if ((this.id != null)) {
+            if ((this.getAvailableFormsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.id(this, new GetAvailableFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAvailableFormsCompleted(this, new GetAvailableFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -313,9 +313,9 @@ namespace Syvetix.Controls.GSService {
         }
 
         private void OnGetFormSpecFromInfoOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.getFormSpecFromInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new GetFormSpecFromInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFormSpecFromInfoCompleted(this, new GetFormSpecFromInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -347,9 +347,9 @@ namespace Syvetix.Controls.GSService {
         }
 
         private void OnGetFormSpecOperationCompleted(object arg) {
-            if ((this.ig != null)) {
+            if ((this.getFormSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new GetFormSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFormSpecCompleted(this, new GetFormSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

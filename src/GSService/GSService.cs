@@ -11,163 +11,163 @@ namespace Syvetix.Controls.GSService {
             this.Url = global::Syvetix.Controls.Properties.Settings.Default.GPControls_GSService_GSService;
         }
         
-        private GetAllSDUInfoCompletedEventHandler eb;
+        private GetAllSDUInfoCompletedEventHandler getAllSDUInfoCompleted;
         
-        private GetGarTableDescriptionsCompletedEventHandler ec;
+        private GetGarTableDescriptionsCompletedEventHandler getGarTableDescriptionsCompleted;
         
-        private GetWSSolHistRegistrationInfoCompletedEventHandler ed;
+        private GetWSSolHistRegistrationInfoCompletedEventHandler getWSSolHistRegistrationInfoCompleted;
         
-        private GetAllPSDJurisdictionsCompletedEventHandler ee;
+        private GetAllPSDJurisdictionsCompletedEventHandler getAllPSDJurisdictionsCompleted;
         
-        private OfferLTInfoCompletedEventHandler ef;
+        private OfferLTInfoCompletedEventHandler offerLTInfoCompleted;
         
-        private ReportLTInfoCompletedEventHandler eg;
+        private ReportLTInfoCompletedEventHandler reportLTInfoCompleted;
         
-        private GetAllPaAct32GSLocalTaxCodeMappingsCompletedEventHandler eh;
+        private GetAllPaAct32GSLocalTaxCodeMappingsCompletedEventHandler getAllPaAct32GSLocalTaxCodeMappingsCompleted;
         
-        private GetAllBriefLocalCodes3CompletedEventHandler ei;
+        private GetAllBriefLocalCodes3CompletedEventHandler getAllBriefLocalCodes3Completed;
         
-        private GetAllBriefLocalCodes2CompletedEventHandler ej;
+        private GetAllBriefLocalCodes2CompletedEventHandler getAllBriefLocalCodes2Completed;
         
-        private GetCorrectPAEITFromPSDSCompletedEventHandler ek;
+        private GetCorrectPAEITFromPSDSCompletedEventHandler getCorrectPAEITFromPSDSCompleted;
         
-        private GetAllBriefLocalCodesCompletedEventHandler el;
+        private GetAllBriefLocalCodesCompletedEventHandler getAllBriefLocalCodesCompleted;
         
-        private AllowGSLBetaRegistrationCompletedEventHandler em;
+        private AllowGSLBetaRegistrationCompletedEventHandler allowGSLBetaRegistrationCompleted;
         
-        private GetGSLocalTaxCodeRowCompletedEventHandler en;
+        private GetGSLocalTaxCodeRowCompletedEventHandler getGSLocalTaxCodeRowCompleted;
         
-        private GetGSLocalTaxTableRowsCompletedEventHandler eo;
+        private GetGSLocalTaxTableRowsCompletedEventHandler getGSLocalTaxTableRowsCompleted;
         
-        private RequestPermissionLocalUpdateCheckCompletedEventHandler ep;
+        private RequestPermissionLocalUpdateCheckCompletedEventHandler requestPermissionLocalUpdateCheckCompleted;
         
-        private GetWSGltRegistrationInfo3CompletedEventHandler eq;
+        private GetWSGltRegistrationInfo3CompletedEventHandler getWSGltRegistrationInfo3Completed;
         
-        private GetWSGltRegistrationInfo2CompletedEventHandler er;
+        private GetWSGltRegistrationInfo2CompletedEventHandler getWSGltRegistrationInfo2Completed;
         
-        private GetWSGltRegistrationInfoCompletedEventHandler es;
+        private GetWSGltRegistrationInfoCompletedEventHandler getWSGltRegistrationInfoCompleted;
         
-        private TKOLocalAbbrCompletedEventHandler et;
+        private TKOLocalAbbrCompletedEventHandler tkoLocalAbbrCompleted;
         
-        private TestConnectionCompletedEventHandler eu;
+        private TestConnectionCompletedEventHandler testConnectionCompleted;
         
-        private SubmitMegaVoyeurCompletedEventHandler ev;
+        private SubmitMegaVoyeurCompletedEventHandler submitMegaVoyeurCompleted;
         
-        private RetrievePaymentRulesCompletedEventHandler ew;
+        private RetrievePaymentRulesCompletedEventHandler retrievePaymentRulesCompleted;
         
-        private RetrievePaymentRuleCompletedEventHandler ex;
+        private RetrievePaymentRuleCompletedEventHandler retrievePaymentRuleCompleted;
         
-        private UpdateApplicationArgumentsCompletedEventHandler ey;
+        private UpdateApplicationArgumentsCompletedEventHandler updateApplicationArgumentsCompleted;
         
-        private UpdateSQLToRunCompletedEventHandler ez;
+        private UpdateSQLToRunCompletedEventHandler updateSQLToRunCompleted;
         
-        private CancelSyncCompletedEventHandler fa;
+        private CancelSyncCompletedEventHandler cancelSyncCompleted;
         
-        private GetValidSupportMembersToCancelSyncsCompletedEventHandler fb;
+        private GetValidSupportMembersToCancelSyncsCompletedEventHandler getValidSupportMembersToCancelSyncsCompleted;
         
-        private AddValidSupportMembersToCancelsyncsCompletedEventHandler fc;
+        private AddValidSupportMembersToCancelsyncsCompletedEventHandler addValidSupportMembersToCancelsyncsCompleted;
         
-        private RemoveFromValidPersonnelCompletedEventHandler fd;
+        private RemoveFromValidPersonnelCompletedEventHandler removeFromValidPersonnelCompleted;
         
-        private Hello20CompletedEventHandler fe;
+        private Hello20CompletedEventHandler hello20Completed;
         
-        private WebServiceVersionCompletedEventHandler fg;
+        private WebServiceVersionCompletedEventHandler webServiceVersionCompleted;
         
-        private ThrowExceptionCompletedEventHandler fh;
+        private ThrowExceptionCompletedEventHandler throwExceptionCompleted;
         
-        private GetAuthorizedSpecInfos2CompletedEventHandler fi;
+        private GetAuthorizedSpecInfos2CompletedEventHandler getAuthorizedSpecInfos2Completed;
         
-        private CreateAxaptaAuthorizationCompletedEventHandler fj;
+        private CreateAxaptaAuthorizationCompletedEventHandler createAxaptaAuthorizationCompleted;
         
-        private GetCanadaFormsCompletedEventHandler fk;
+        private GetCanadaFormsCompletedEventHandler getCanadaFormsCompleted;
         
-        private GetCanadaMetaFileCompletedEventHandler fl;
+        private GetCanadaMetaFileCompletedEventHandler getCanadaMetaFileCompleted;
         
-        private GetCanadaFormSpecCompletedEventHandler fm;
+        private GetCanadaFormSpecCompletedEventHandler getCanadaFormSpecCompleted;
         
-        private GetCanadaEFilerCompletedEventHandler fn;
+        private GetCanadaEFilerCompletedEventHandler getCanadaEFilerCompleted;
         
-        private GetCanadaSchemasCompletedEventHandler fo;
+        private GetCanadaSchemasCompletedEventHandler getCanadaSchemasCompleted;
         
-        private GetQuebecSchemasCompletedEventHandler fp;
+        private GetQuebecSchemasCompletedEventHandler getQuebecSchemasCompleted;
         
-        private GetCanadaAuthorizationCompletedEventHandler fq;
+        private GetCanadaAuthorizationCompletedEventHandler getCanadaAuthorizationCompleted;
         
-        private Dum4CompletedEventHandler fr;
+        private Dum4CompletedEventHandler dum4Completed;
         
-        private DumnWeather3CompletedEventHandler fs;
+        private DumnWeather3CompletedEventHandler dumnWeather3Completed;
         
-        private DebugGetWeatherCompletedEventHandler ft;
+        private DebugGetWeatherCompletedEventHandler debugGetWeatherCompleted;
         
-        private GetWeatherCompletedEventHandler fu;
+        private GetWeatherCompletedEventHandler getWeatherCompleted;
         
-        private GetWeatherFromRSSCompletedEventHandler fv;
+        private GetWeatherFromRSSCompletedEventHandler getWeatherFromRSSCompleted;
         
-        private GetSoftwareFeeVisibleCompletedEventHandler fw;
+        private GetSoftwareFeeVisibleCompletedEventHandler getSoftwareFeeVisibleCompleted;
         
-        private GetDMFTaxFormUploadOrConsentFeeCostCompletedEventHandler fx;
+        private GetDMFTaxFormUploadOrConsentFeeCostCompletedEventHandler getDMFTaxFormUploadOrConsentFeeCostCompleted;
         
-        private HaveAdCompletedEventHandler fy;
+        private HaveAdCompletedEventHandler haveAdCompleted;
         
-        private GetAdsCompletedEventHandler fz;
+        private GetAdsCompletedEventHandler getAdsCompleted;
         
-        private GetFICAInfoCompletedEventHandler ga;
+        private GetFICAInfoCompletedEventHandler getFICAInfoCompleted;
         
-        private GetMinimumWageCompletedEventHandler gb;
+        private GetMinimumWageCompletedEventHandler getMinimumWageCompleted;
         
-        private GetSpecInfoCompletedEventHandler hf;
+        private GetSpecInfoCompletedEventHandler getSpecInfoCompleted;
         
-        private GetAvailableSubmitterInfosCompletedEventHandler hg;
+        private GetAvailableSubmitterInfosCompletedEventHandler getAvailableSubmitterInfosCompleted;
         
-        private GetAgencyInfoFromSpecAndFormatCompletedEventHandler hh;
+        private GetAgencyInfoFromSpecAndFormatCompletedEventHandler getAgencyInfoFromSpecAndFormatCompleted;
         
-        private GetEPayInformationCompletedEventHandler hi;
+        private GetEPayInformationCompletedEventHandler getEPayInformationCompleted;
         
-        private GetEPayFrequencyInformationCompletedEventHandler hj;
+        private GetEPayFrequencyInformationCompletedEventHandler getEPayFrequencyInformationCompleted;
         
-        private GetTaxTypeCodeCompletedEventHandler hk;
+        private GetTaxTypeCodeCompletedEventHandler getTaxTypeCodeCompleted;
         
-        private GetTXPFormatCompletedEventHandler hl;
+        private GetTXPFormatCompletedEventHandler getTXPFormatCompleted;
         
-        private GetTaxPayerIDTypeCompletedEventHandler hm;
+        private GetTaxPayerIDTypeCompletedEventHandler getTaxPayerIDTypeCompleted;
         
-        private GetDestinationBankInfoCompletedEventHandler hn;
+        private GetDestinationBankInfoCompletedEventHandler getDestinationBankInfoCompleted;
         
-        private GetAcceptedPaymentInformationCompletedEventHandler ho;
+        private GetAcceptedPaymentInformationCompletedEventHandler getAcceptedPaymentInformationCompleted;
         
-        private IsEPayAcceptedCompletedEventHandler hp;
+        private IsEPayAcceptedCompletedEventHandler isEPayAcceptedCompleted;
         
-        private GetEPayMailingLabelCompletedEventHandler hq;
+        private GetEPayMailingLabelCompletedEventHandler getEPayMailingLabelCompleted;
         
-        private GetEPayVoucherLinkCompletedEventHandler hr;
+        private GetEPayVoucherLinkCompletedEventHandler getEPayVoucherLinkCompleted;
         
-        private GetUpdateBlockingLevelCompletedEventHandler hs;
+        private GetUpdateBlockingLevelCompletedEventHandler getUpdateBlockingLevelCompleted;
         
-        private GetUpdateBlockingLevel2CompletedEventHandler ht;
+        private GetUpdateBlockingLevel2CompletedEventHandler getUpdateBlockingLevel2Completed;
         
-        private GetUpdatedFileCompletedEventHandler hu;
+        private GetUpdatedFileCompletedEventHandler getUpdatedFileCompleted;
         
-        private GetFileInfos2CompletedEventHandler hv;
+        private GetFileInfos2CompletedEventHandler getFileInfos2Completed;
         
-        private GetFileInfosCompletedEventHandler hw;
+        private GetFileInfosCompletedEventHandler getFileInfosCompleted;
         
-        private RefreshUpdateVersionsCompletedEventHandler hx;
+        private RefreshUpdateVersionsCompletedEventHandler refreshUpdateVersionsCompleted;
         
-        private GetCompanyApplicationInfosCompletedEventHandler hy;
+        private GetCompanyApplicationInfosCompletedEventHandler getCompanyApplicationInfosCompleted;
         
-        private GetCompanyArgumentUpdatesCompletedEventHandler hz;
+        private GetCompanyArgumentUpdatesCompletedEventHandler getCompanyArgumentUpdatesCompleted;
         
-        private GetParentCompanyIDCompletedEventHandler ia;
+        private GetParentCompanyIDCompletedEventHandler getParentCompanyIDCompleted;
         
-        private GetCompanyNameCompletedEventHandler ib;
+        private GetCompanyNameCompletedEventHandler getCompanyNameCompleted;
         
-        private GetAvailableForms2CompletedEventHandler ic;
+        private GetAvailableForms2CompletedEventHandler getAvailableForms2Completed;
         
-        private GetAvailableFormsCompletedEventHandler id;
+        private GetAvailableFormsCompletedEventHandler getAvailableFormsCompleted;
         
-        private GetFormSpecFromInfoCompletedEventHandler ie;
+        private GetFormSpecFromInfoCompletedEventHandler getFormSpecFromInfoCompleted;
         
-        private GetFormSpecCompletedEventHandler ig;
+        private GetFormSpecCompletedEventHandler getFormSpecCompleted;
         
         private System.Threading.SendOrPostCallback GarnishmentSetupOperationCompleted;
         
@@ -279,11 +279,11 @@ namespace Syvetix.Controls.GSService {
         public event GetAllSDUInfoCompletedEventHandler GetAllSDUInfoCompleted {
             // Adding the same handler twice to a C# event makes it run twice for one completion.
             // Each add needs a matching remove.
-            add { eb += value; }
+            add { getAllSDUInfoCompleted += value; }
             // Removing a handler that was never added leaves the subscriber list unchanged and
             // throws nothing. When a handler was added more than once, only its most recently
             // added copy is taken out.
-            remove { eb -= value; }
+            remove { getAllSDUInfoCompleted -= value; }
         }
         
         /// <summary>
@@ -292,93 +292,93 @@ namespace Syvetix.Controls.GSService {
         /// events shared a field, subscribers of one would be raised for the other.
         /// </summary>
         public event GetGarTableDescriptionsCompletedEventHandler GetGarTableDescriptionsCompleted {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { getGarTableDescriptionsCompleted += value; }
+            remove { getGarTableDescriptionsCompleted -= value; }
         }
         
         public event GetWSSolHistRegistrationInfoCompletedEventHandler GetWSSolHistRegistrationInfoCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { getWSSolHistRegistrationInfoCompleted += value; }
+            remove { getWSSolHistRegistrationInfoCompleted -= value; }
         }
         
         public event GetAllPSDJurisdictionsCompletedEventHandler GetAllPSDJurisdictionsCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { getAllPSDJurisdictionsCompleted += value; }
+            remove { getAllPSDJurisdictionsCompleted -= value; }
         }
         
         public event OfferLTInfoCompletedEventHandler OfferLTInfoCompleted {
-            add { ef += value; }
-            remove { ef -= value; }
+            add { offerLTInfoCompleted += value; }
+            remove { offerLTInfoCompleted -= value; }
         }
         
         public event ReportLTInfoCompletedEventHandler ReportLTInfoCompleted {
-            add { eg += value; }
-            remove { eg -= value; }
+            add { reportLTInfoCompleted += value; }
+            remove { reportLTInfoCompleted -= value; }
         }
         
         public event GetAllPaAct32GSLocalTaxCodeMappingsCompletedEventHandler GetAllPaAct32GSLocalTaxCodeMappingsCompleted {
-            add { eh += value; }
-            remove { eh -= value; }
+            add { getAllPaAct32GSLocalTaxCodeMappingsCompleted += value; }
+            remove { getAllPaAct32GSLocalTaxCodeMappingsCompleted -= value; }
         }
         
         public event GetAllBriefLocalCodes3CompletedEventHandler GetAllBriefLocalCodes3Completed {
-            add { ei += value; }
-            remove { ei -= value; }
+            add { getAllBriefLocalCodes3Completed += value; }
+            remove { getAllBriefLocalCodes3Completed -= value; }
         }
         
         public event GetAllBriefLocalCodes2CompletedEventHandler GetAllBriefLocalCodes2Completed {
-            add { ej += value; }
-            remove { ej -= value; }
+            add { getAllBriefLocalCodes2Completed += value; }
+            remove { getAllBriefLocalCodes2Completed -= value; }
         }
         
         public event GetCorrectPAEITFromPSDSCompletedEventHandler GetCorrectPAEITFromPSDSCompleted {
-            add { ek += value; }
-            remove { ek -= value; }
+            add { getCorrectPAEITFromPSDSCompleted += value; }
+            remove { getCorrectPAEITFromPSDSCompleted -= value; }
         }
         
         public event GetAllBriefLocalCodesCompletedEventHandler GetAllBriefLocalCodesCompleted {
-            add { el += value; }
-            remove { el -= value; }
+            add { getAllBriefLocalCodesCompleted += value; }
+            remove { getAllBriefLocalCodesCompleted -= value; }
         }
         
         public event AllowGSLBetaRegistrationCompletedEventHandler AllowGSLBetaRegistrationCompleted {
-            add { em += value; }
-            remove { em -= value; }
+            add { allowGSLBetaRegistrationCompleted += value; }
+            remove { allowGSLBetaRegistrationCompleted -= value; }
         }
         
         public event GetGSLocalTaxCodeRowCompletedEventHandler GetGSLocalTaxCodeRowCompleted {
-            add { en += value; }
-            remove { en -= value; }
+            add { getGSLocalTaxCodeRowCompleted += value; }
+            remove { getGSLocalTaxCodeRowCompleted -= value; }
         }
         
         public event GetGSLocalTaxTableRowsCompletedEventHandler GetGSLocalTaxTableRowsCompleted {
-            add { eo += value; }
-            remove { eo -= value; }
+            add { getGSLocalTaxTableRowsCompleted += value; }
+            remove { getGSLocalTaxTableRowsCompleted -= value; }
         }
         
         public event RequestPermissionLocalUpdateCheckCompletedEventHandler RequestPermissionLocalUpdateCheckCompleted {
-            add { ep += value; }
-            remove { ep -= value; }
+            add { requestPermissionLocalUpdateCheckCompleted += value; }
+            remove { requestPermissionLocalUpdateCheckCompleted -= value; }
         }
         
         public event GetWSGltRegistrationInfo3CompletedEventHandler GetWSGltRegistrationInfo3Completed {
-            add { eq += value; }
-            remove { eq -= value; }
+            add { getWSGltRegistrationInfo3Completed += value; }
+            remove { getWSGltRegistrationInfo3Completed -= value; }
         }
         
         public event GetWSGltRegistrationInfo2CompletedEventHandler GetWSGltRegistrationInfo2Completed {
-            add { er += value; }
-            remove { er -= value; }
+            add { getWSGltRegistrationInfo2Completed += value; }
+            remove { getWSGltRegistrationInfo2Completed -= value; }
         }
         
         public event GetWSGltRegistrationInfoCompletedEventHandler GetWSGltRegistrationInfoCompleted {
-            add { es += value; }
-            remove { es -= value; }
+            add { getWSGltRegistrationInfoCompleted += value; }
+            remove { getWSGltRegistrationInfoCompleted -= value; }
         }
         
         public event TKOLocalAbbrCompletedEventHandler TKOLocalAbbrCompleted {
-            add { et += value; }
-            remove { et -= value; }
+            add { tkoLocalAbbrCompleted += value; }
+            remove { tkoLocalAbbrCompleted -= value; }
         }
         
         /// <summary>
@@ -386,36 +386,36 @@ namespace Syvetix.Controls.GSService {
         /// is still attached runs again on every later completion.
         /// </summary>
         public event TestConnectionCompletedEventHandler TestConnectionCompleted {
-            add { eu += value; }
-            remove { eu -= value; }
+            add { testConnectionCompleted += value; }
+            remove { testConnectionCompleted -= value; }
         }
         
         public event SubmitMegaVoyeurCompletedEventHandler SubmitMegaVoyeurCompleted {
-            add { ev += value; }
-            remove { ev -= value; }
+            add { submitMegaVoyeurCompleted += value; }
+            remove { submitMegaVoyeurCompleted -= value; }
         }
         
         public event RetrievePaymentRulesCompletedEventHandler RetrievePaymentRulesCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
+            add { retrievePaymentRulesCompleted += value; }
+            remove { retrievePaymentRulesCompleted -= value; }
         }
         
         public event RetrievePaymentRuleCompletedEventHandler RetrievePaymentRuleCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { retrievePaymentRuleCompleted += value; }
+            remove { retrievePaymentRuleCompleted -= value; }
         }
         
         public event UpdateApplicationArgumentsCompletedEventHandler UpdateApplicationArgumentsCompleted {
-            add { ey += value; }
-            remove { ey -= value; }
+            add { updateApplicationArgumentsCompleted += value; }
+            remove { updateApplicationArgumentsCompleted -= value; }
         }
         
         /// <summary>
         /// This is the last event in the add/remove pattern.
         /// </summary>
         public event UpdateSQLToRunCompletedEventHandler UpdateSQLToRunCompleted {
-            add { ez += value; }
-            remove { ez -= value; }
+            add { updateSQLToRunCompleted += value; }
+            remove { updateSQLToRunCompleted -= value; }
         }
     }
     
