@@ -30,9 +30,9 @@ namespace Syvetix.Controls.JurisdictionFindForm
         /// </summary>
         private void InitVars()
         {
-            BindingSource dv = new BindingSource();
-            dv.DataSource = this.dTable;
-            this.dgvList.DataSource = dv;
+            BindingSource bindJurisdictionGrid = new BindingSource();
+            bindJurisdictionGrid.DataSource = this.dTable;
+            this.dgvList.DataSource = bindJurisdictionGrid;
             dgvList.MultiSelect = false;
 
             if (!Controls.Contains(this.dgvList))
@@ -89,7 +89,7 @@ namespace Syvetix.Controls.JurisdictionFindForm
             {
                 TextBox txtBox = sender as TextBox;
 
-                BindingSource dv = (BindingSource)this.dgvList.DataSource;
+                BindingSource bindJurisdictionGrid = (BindingSource)this.dgvList.DataSource;
                 // The filter goes on the grid's own binding, so the columns Load set up stay. Any
                 // exception while building or applying the filter is discarded.
                 try
@@ -100,18 +100,18 @@ namespace Syvetix.Controls.JurisdictionFindForm
                         // Matches the typed text at the start of the name or right after a space,
                         // "(" or "/". Example: "adam" matches "Adams Twp" and "Green/Adams SD" but
                         // not "Madams".
-                        dv.Filter =
+                        bindJurisdictionGrid.Filter =
                             "[" + dTable.Columns[0].ColumnName + "] like '"
                                 + filterText + "%' or [" +
                                        dTable.Columns[0].ColumnName + "] like '% " + filterText + "%' or [" +
                                        dTable.Columns[0].ColumnName + "] like '%(" + filterText + "%'or [" +
                                        dTable.Columns[0].ColumnName + "] like '%/" + filterText + "%'";
-                        dv.DataSource = this.dTable;
+                        bindJurisdictionGrid.DataSource = this.dTable;
                     }
                     else
                     {
-                        dv.Filter = null;
-                        dv.DataSource = this.dTable;
+                        bindJurisdictionGrid.Filter = null;
+                        bindJurisdictionGrid.DataSource = this.dTable;
                     }
                 }
                 catch (Exception xFilter)
@@ -119,7 +119,7 @@ namespace Syvetix.Controls.JurisdictionFindForm
                     xFilter.ToString();
                 }
 
-                this.dgvList.DataSource = dv;
+                this.dgvList.DataSource = bindJurisdictionGrid;
             }
         }
 
@@ -188,9 +188,9 @@ namespace Syvetix.Controls.JurisdictionFindForm
                         dTable.Rows.Add(new string[] { parentFinder.hashJurisdictionIDToDescription[key].Name, key });
                     }
 
-                    BindingSource dv = new BindingSource();
-                    dv.DataSource = this.dTable;
-                    dgvList.DataSource = dv;
+                    BindingSource bindJurisdictionGrid = new BindingSource();
+                    bindJurisdictionGrid.DataSource = this.dTable;
+                    dgvList.DataSource = bindJurisdictionGrid;
                     // Grid columns exist only after binding, so hiding and sizing must follow the
                     // DataSource assignment.
                     dgvList.Columns[1].Visible = false;

@@ -73,14 +73,14 @@ namespace Syvetix.Controls.PSDFindForm
                 }
 
                 // MultiSelect is off, so the first selected row is the only one.
-                DataGridViewRow dr = this.dgvList.SelectedRows[0];
+                DataGridViewRow dgvr = this.dgvList.SelectedRows[0];
 
-                if (dr != null)
+                if (dgvr != null)
                 {
 
                     // Column 1 is hidden in the grid, but its cell value can still be read.
-                    this.SelectedPSDCode = dr.Cells[1].Value.ToString();
-                    this.SelectedPSDDescription = dr.Cells[0].Value.ToString();
+                    this.SelectedPSDCode = dgvr.Cells[1].Value.ToString();
+                    this.SelectedPSDDescription = dgvr.Cells[0].Value.ToString();
                 }
             }
 
@@ -94,7 +94,7 @@ namespace Syvetix.Controls.PSDFindForm
             {
                 TextBox txtbox = sender as TextBox;
                 // Filters the grid's own binding, so the hidden code column and fill sizing stay.
-                BindingSource nb = (BindingSource)dgvList.DataSource;
+                BindingSource bindPSDGrid = (BindingSource)dgvList.DataSource;
 
                 try
                 {
@@ -104,17 +104,17 @@ namespace Syvetix.Controls.PSDFindForm
                         // Matches descriptions where the typed text starts the name or follows a
                         // space, "(" or "/". Typing "Ab" matches "Abc", "X Abc", "X (Abc)" and
                         // "X/Abc", but not "XAbc".
-                        nb.Filter = "[" + dTable.Columns[0].ColumnName + "] like '" + filterText + "%' or ["
+                        bindPSDGrid.Filter = "[" + dTable.Columns[0].ColumnName + "] like '" + filterText + "%' or ["
                                           + dTable.Columns[0].ColumnName + "] like '% " + filterText + "%' or ["
                                               + dTable.Columns[0].ColumnName + "] like '%(" + filterText + "%'or ["
                                                   + dTable.Columns[0].ColumnName + "] like '%/" + filterText + "%'";
-                        nb.DataSource = dTable;
+                        bindPSDGrid.DataSource = dTable;
                     }
 
                     else
                     {
-                        nb.Filter = null;
-                        nb.DataSource = dTable;
+                        bindPSDGrid.Filter = null;
+                        bindPSDGrid.DataSource = dTable;
                     }
                 }
                 catch (Exception ex)
@@ -122,7 +122,7 @@ namespace Syvetix.Controls.PSDFindForm
                     ex.ToString();
                 }
 
-                dgvList.DataSource=nb;
+                dgvList.DataSource=bindPSDGrid;
             }
         }
 
@@ -217,12 +217,12 @@ namespace Syvetix.Controls.PSDFindForm
                 if (dTable == null)
                 {
                     dTable = new DataTable();
-                    DataColumn tbdc = new DataColumn();
+                    DataColumn col = new DataColumn();
 
-                    dTable.Columns.Add(tbdc);
+                    dTable.Columns.Add(col);
 
-                    tbdc = new DataColumn();
-                    dTable.Columns.Add(tbdc);
+                    col = new DataColumn();
+                    dTable.Columns.Add(col);
 
                     foreach (String key in this.parentFinder.hashPSDCodeIDToDescription.Keys)
                     {
