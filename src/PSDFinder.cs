@@ -223,9 +223,7 @@ namespace Syvetix.Controls
 
             using (PSDFind psdFindForm = new PSDFind(this))
             {
-                DialogResult psdform = psdFindForm.ShowDialog();
-
-                if (DialogResult.Cancel == psdform)
+                if (DialogResult.Cancel == psdFindForm.ShowDialog())
                 {
                     return;
                 }
