@@ -21,7 +21,7 @@ namespace Syvetix.Controls
 		/// Stops repeated Init calls with AutoMapClick from subscribing Finder_Click more than
 		/// once, which would open the dialog once per subscription on each click.
 		/// </summary>
-		private bool evenmapped = false;
+		private bool eventMapped = false;
 
 		public delegate void FinderSelectedHandler(object sender, DataRow selected);
 		private FinderSelectedHandler FinderSelectedEventHandler;
@@ -76,10 +76,10 @@ namespace Syvetix.Controls
 			this.dir = dir;
 			this.datasource = datasource;
 			this.finderStyle = finderStyle;
-			if (AutoMapClick && !evenmapped)
+			if (AutoMapClick && !eventMapped)
 			{
 				this.Click += new EventHandler(this.Finder_Click);
-				evenmapped = true;
+				eventMapped = true;
 			}
 			this.BackColor = (this.finderStyle == FinderForm.FinderStyles.Default ? Color.Transparent : GPUtils.backColor);
 		}
@@ -142,11 +142,11 @@ namespace Syvetix.Controls
 			}
 			else if (datasource != null) // will be DataView
 			{
-				DataView dvsqlac = (DataView)datasource;
+				DataView dataView = (DataView)datasource;
 				// Overwrites the caller's DataView filter in place, and a null FilterSql clears
 				// it.
-				dvsqlac.RowFilter = filtersql;
-				ff = new FinderForm(dvsqlac);
+				dataView.RowFilter = filtersql;
+				ff = new FinderForm(dataView);
 			}
 
 			if (null != ff)

@@ -21,7 +21,7 @@ namespace Syvetix.Controls
 		/// Stops repeated Init calls with AutoMapClick from subscribing Finder_Click more than
 		/// once.
 		/// </summary>
-		private bool evenmapped = false;
+		private bool eventMapped = false;
 		/// <summary>
 		/// Its Text seeds the dialog's search when the click is auto-mapped. The shorter Init
 		/// overloads pass an unattached TextBox, so that seed is empty.
@@ -85,10 +85,10 @@ namespace Syvetix.Controls
 			this.dir = dir;
 			this.datasource = datasource;
 			this.finderStyle = finderStyle;
-			if (AutoMapClick && !evenmapped)
+			if (AutoMapClick && !eventMapped)
 			{
 				this.Click += new EventHandler(this.Finder_Click);
-				evenmapped = true;
+				eventMapped = true;
 			}
 			this.BackColor = (this.finderStyle == FinderForm2.FinderStyles.Default ? Color.Transparent : GPUtils.backColor);
 		}

@@ -118,9 +118,9 @@ namespace Syvetix.Controls
                         }
                     }
                 }
-                catch (Exception xpld)
+                catch (Exception ex)
                 {
-                    xpld.ToString();
+                    ex.ToString();
                 }
             }
         }
