@@ -147,7 +147,7 @@ namespace Syvetix.Controls
 				{
 					ff.Dispose();
 				}
-				ff = new FinderForm2((DataTable)datasource);
+				ff = new FinderForm2(datasource);
 			}
 
 			if (null != ff)
